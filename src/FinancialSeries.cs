@@ -1178,6 +1178,8 @@ namespace Infragistics.Win.DataVisualization
 
 				if (this._seriesAssigningCategoryStyle != null)
 				{
+					// Taken out before it is made again, so the chart event is forwarded once.
+					this.Implementation.AssigningCategoryStyle -= new Infragistics.Controls.Charts.AssigningCategoryStyleEventHandler(this.RaiseSeriesAssigningCategoryStyle);
 					this.Implementation.AssigningCategoryStyle += new Infragistics.Controls.Charts.AssigningCategoryStyleEventHandler(this.RaiseSeriesAssigningCategoryStyle);
 				}
 			}

@@ -206,11 +206,11 @@ public class StackedSeriesBase : CategorySeries
         add
         {
             _stackedSeriesCreated += value;
-            // Runs after every add that leaves handlers in place, so a second handler adds a
-            // second engine subscription and one engine event then reaches the handlers more than
-            // once.
+            // The engine subscription is taken out before it is made again, so however many
+            // handlers are added, one engine event reaches each of them once.
             if (_stackedSeriesCreated != null)
             {
+                Implementation.SeriesCreated -= new Infragistics.Controls.Charts.StackedSeriesCreatedEventHandler(this.RaiseStackedSeriesCreated);
                 Implementation.SeriesCreated += new Infragistics.Controls.Charts.StackedSeriesCreatedEventHandler(this.RaiseStackedSeriesCreated);
             }
         }
