@@ -59,6 +59,15 @@ namespace Infragistics.Win.DataVisualization
         }
 
         /// <summary>
+        /// Moves the fragment, then its chart fragment in the chart series.
+        /// </summary>
+        protected override void MoveItem(int oldIndex, int newIndex)
+        {
+            base.MoveItem(oldIndex, newIndex);
+            this._owner.Series.Move(oldIndex, newIndex);
+        }
+
+        /// <summary>
         /// Removes every fragment, then empties the chart series' fragment list.
         /// </summary>
         protected override void ClearItems()

@@ -35,6 +35,15 @@ namespace ChartSeries.Tests
 
                 series.Series.Remove(second);
                 Assert.Equal(new[] { fragment.Implementation }, series.Implementation.Series);
+
+                var third = new StackedFragmentSeries();
+                series.Series.Insert(0, second);
+                series.Series.Add(third);
+                int created = 0;
+                series.SeriesCreated += (sender, args) => created++;
+                series.Series.Move(0, 2);
+                Assert.Equal(new[] { fragment.Implementation, third.Implementation, second.Implementation }, series.Implementation.Series);
+                Assert.Equal(0, created);
             }
         }
 
