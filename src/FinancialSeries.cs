@@ -1134,14 +1134,14 @@ namespace Infragistics.Win.DataVisualization
                 this.XAxis = result as CategoryAxisBase;
 				// With setId false the stored id is left alone. The XAxisId getter still reports
 				// the new axis's Id while XAxis is non-null.
-				if ( setId ) this.XAxisId = result.Id;
+				if ( setId ) this.XAxisId = result != null ? result.Id : Guid.Empty;
 			}
 			else if ( propName == "YAxis" )
 			{
                 this.YAxis = result as NumericYAxis;
 				// With setId false the stored id is left alone. YAxisId still reports the live
 				// axis's Id while YAxis is non-null.
-				if ( setId ) this.YAxisId = result.Id;
+				if ( setId ) this.YAxisId = result != null ? result.Id : Guid.Empty;
 			}
 		}
 		#endregion // SetAxisProperty

@@ -234,7 +234,7 @@ namespace Infragistics.Win.DataVisualization
 				{
 					// The id is taken from result itself, not from the cast axis. It is recorded
 					// even when the cast produced null.
-					this.XAxisId = result.Id;
+					this.XAxisId = result != null ? result.Id : Guid.Empty;
 				}
 			}
 			else if (propName == "YAxis")
@@ -242,7 +242,7 @@ namespace Infragistics.Win.DataVisualization
 				this.YAxis = result as NumericYAxis;
 				if (setId)
 				{
-					this.YAxisId = result.Id;
+					this.YAxisId = result != null ? result.Id : Guid.Empty;
 				}
 			}
 		}

@@ -276,9 +276,8 @@ public class HorizontalStackedSeriesBase : StackedSeriesBase
             this.XAxis = result as CategoryAxisBase;
             if (setId)
             {
-                // Dereferences result, so a null result with setId true throws after the axis has
-                // been cleared.
-                this.XAxisId = result.Id;
+                // A null result clears the stored id along with the axis.
+                this.XAxisId = result != null ? result.Id : Guid.Empty;
             }
         }
         else if (propName == "YAxis")
@@ -286,7 +285,7 @@ public class HorizontalStackedSeriesBase : StackedSeriesBase
             this.YAxis = result as NumericYAxis;
             if (setId)
             {
-                this.YAxisId = result.Id;
+                this.YAxisId = result != null ? result.Id : Guid.Empty;
             }
         }
     }

@@ -249,7 +249,7 @@ namespace Infragistics.Win.DataVisualization
 				AngleAxis = result as NumericAngleAxis;
 				if (setId)
 				{
-					AngleAxisId = result.Id;
+					AngleAxisId = result != null ? result.Id : Guid.Empty;
 				}
 			}
 			else if (propName == "RadiusAxis")
@@ -258,7 +258,7 @@ namespace Infragistics.Win.DataVisualization
 				RadiusAxis = result as NumericRadiusAxis;
 				if (setId)
 				{
-                    RadiusAxisId = result.Id;
+                    RadiusAxisId = result != null ? result.Id : Guid.Empty;
 				}
 			}
 		}

@@ -275,9 +275,9 @@ namespace Infragistics.Win.DataVisualization
 				AngleAxis = result as CategoryAngleAxis;
 				if (setId)
 				{
-					// Dereferenced even when the cast above failed, so result must not be null
-					// here.
-					AngleAxisId = result.Id;
+					// Taken from result even when the cast above failed; a null result clears the
+					// id.
+					AngleAxisId = result != null ? result.Id : Guid.Empty;
 				}
 			}
 			else if (propName == "ValueAxis")
@@ -286,7 +286,7 @@ namespace Infragistics.Win.DataVisualization
 				ValueAxis = result as NumericRadiusAxis;
 				if (setId)
 				{
-					ValueAxisId = result.Id;
+					ValueAxisId = result != null ? result.Id : Guid.Empty;
 				}
 			}
 		}

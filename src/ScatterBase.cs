@@ -720,9 +720,8 @@ public class ScatterBase : MarkerSeries
             this.XAxis = result as NumericXAxis;
             if (setId)
             {
-                // result is dereferenced here, so a null result with setId true throws after the
-                // axis has already been cleared.
-                this.XAxisId = result.Id;
+                // A null result clears the stored id along with the axis.
+                this.XAxisId = result != null ? result.Id : Guid.Empty;
             }
         }
         else if (propName == "YAxis")
@@ -730,7 +729,7 @@ public class ScatterBase : MarkerSeries
             this.YAxis = result as NumericYAxis;
             if (setId)
             {
-                this.YAxisId = result.Id;
+                this.YAxisId = result != null ? result.Id : Guid.Empty;
             }
         }
     }

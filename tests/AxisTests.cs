@@ -103,6 +103,10 @@ namespace ChartSeries.Tests
             Assert.Equal(second.Id, AxisId(series, property));
             series.GetType().GetProperty(property).SetValue(series, null);
             Assert.Equal(first.Id, AxisId(series, property));
+            series.SetAxisProperty(property, first);
+            series.SetAxisProperty(property, null);
+            Assert.Null(EngineAxis(series, property));
+            Assert.Equal(Guid.Empty, AxisId(series, property));
 
             series.SetAxisProperty("NoSuchAxis", makeOther());
             Assert.Null(EngineAxis(series, property));
