@@ -1108,14 +1108,14 @@ namespace Infragistics.Win.DataVisualization
                 a = Series.AxisFromId( axes, this.XAxisId );
                 // The as cast gives null when the axis found is not a category axis, which leaves
                 // the series with no X axis.
-                this.Implementation.XAxis = a.Implementation as Infragistics.Controls.Charts.CategoryAxisBase;
+                this.Implementation.XAxis = a != null ? a.Implementation as Infragistics.Controls.Charts.CategoryAxisBase : null;
             }
             if ( this.ShouldSerializeYAxisId( ) )
             {
                 a = Series.AxisFromId( axes, this.YAxisId );
                 // The as cast gives null when the axis found is not a NumericYAxis, which leaves
                 // the series with no Y axis.
-                this.Implementation.YAxis = a.Implementation as Infragistics.Controls.Charts.NumericYAxis;
+                this.Implementation.YAxis = a != null ? a.Implementation as Infragistics.Controls.Charts.NumericYAxis : null;
             }
 		}
 		#endregion // FixupAxisReferences

@@ -86,6 +86,8 @@ namespace ChartSeries.Tests
             SetAxisId(wrongKind, property, other.Id);
             wrongKind.FixupAxisReferences(new AxesCollection { axis, other });
             Assert.Null(EngineAxis(wrongKind, property));
+            wrongKind.FixupAxisReferences(new AxesCollection { axis });
+            Assert.Null(EngineAxis(wrongKind, property));
         }
 
         [Theory]
