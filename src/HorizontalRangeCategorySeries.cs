@@ -293,7 +293,7 @@ ResetYAxis();
 		{
 			get
             {
-				return (bool)this._HorizontalRangeCategorySeriesImplementation.IsRange;
+				return this._HorizontalRangeCategorySeriesImplementation.IsRange;
             }
         }
 		

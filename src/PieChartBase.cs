@@ -33,9 +33,9 @@ namespace Infragistics.Win.DataVisualization
         {
             get
             {
-                // The wrapper type and the chart type are the same style type here, so the cast
-                // does not change the value.
-                return (Infragistics.Portable.Components.UI.Style)_PieChartBaseImplementation.LeaderLineStyle;
+                // The wrapper and the chart use the same style type, so the value passes
+                // through unchanged.
+                return _PieChartBaseImplementation.LeaderLineStyle;
             }
             set
             {
@@ -76,7 +76,7 @@ namespace Infragistics.Win.DataVisualization
         {
             get
             {
-                return (Infragistics.Portable.Components.UI.Style)_PieChartBaseImplementation.SelectedStyle;
+                return _PieChartBaseImplementation.SelectedStyle;
             }
             set
             {
@@ -173,7 +173,7 @@ namespace Infragistics.Win.DataVisualization
             {
 				// The value is passed through unchanged. The wrapper does not enumerate or copy
 				// the source.
-				return (System.Collections.IEnumerable)this._PieChartBaseImplementation.ItemsSource;
+				return this._PieChartBaseImplementation.ItemsSource;
             }
             set
             {
@@ -214,7 +214,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (double)this._PieChartBaseImplementation.InnerExtent;
+				return this._PieChartBaseImplementation.InnerExtent;
             }
             set
             {
@@ -258,7 +258,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (string)this._PieChartBaseImplementation.ValueMemberPath;
+				return this._PieChartBaseImplementation.ValueMemberPath;
             }
             set
             {
@@ -302,7 +302,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (string)this._PieChartBaseImplementation.LabelMemberPath;
+				return this._PieChartBaseImplementation.LabelMemberPath;
             }
             set
             {
@@ -390,11 +390,11 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (Infragistics.Portable.Components.UI.Visibility)this._PieChartBaseImplementation.LeaderLineVisibility;
+				return this._PieChartBaseImplementation.LeaderLineVisibility;
             }
             set
             {
-				this._PieChartBaseImplementation.LeaderLineVisibility = (Infragistics.Portable.Components.UI.Visibility)value;
+				this._PieChartBaseImplementation.LeaderLineVisibility = value;
             }
         }
 		
@@ -475,7 +475,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (double)this._PieChartBaseImplementation.LeaderLineMargin;
+				return this._PieChartBaseImplementation.LeaderLineMargin;
             }
             set
             {
@@ -519,7 +519,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (object)this._PieChartBaseImplementation.ToolTip;
+				return this._PieChartBaseImplementation.ToolTip;
             }
             set
             {
@@ -561,7 +561,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (double)this._PieChartBaseImplementation.OthersCategoryThreshold;
+				return this._PieChartBaseImplementation.OthersCategoryThreshold;
             }
             set
             {
@@ -649,7 +649,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (string)this._PieChartBaseImplementation.OthersCategoryText;
+				return this._PieChartBaseImplementation.OthersCategoryText;
             }
             set
             {
@@ -692,7 +692,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (double)this._PieChartBaseImplementation.ExplodedRadius;
+				return this._PieChartBaseImplementation.ExplodedRadius;
             }
             set
             {
@@ -735,7 +735,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (double)this._PieChartBaseImplementation.RadiusFactor;
+				return this._PieChartBaseImplementation.RadiusFactor;
             }
             set
             {
@@ -778,7 +778,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (bool)this._PieChartBaseImplementation.AllowSliceSelection;
+				return this._PieChartBaseImplementation.AllowSliceSelection;
             }
             set
             {
@@ -820,7 +820,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (bool)this._PieChartBaseImplementation.AllowSliceExplosion;
+				return this._PieChartBaseImplementation.AllowSliceExplosion;
             }
             set
             {
@@ -862,7 +862,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (double)this._PieChartBaseImplementation.LabelExtent;
+				return this._PieChartBaseImplementation.LabelExtent;
             }
             set
             {
@@ -904,7 +904,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (double)this._PieChartBaseImplementation.StartAngle;
+				return this._PieChartBaseImplementation.StartAngle;
             }
             set
             {
@@ -946,7 +946,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (Infragistics.Portable.Graphics.Media.SweepDirection)this._PieChartBaseImplementation.SweepDirection;
+				return this._PieChartBaseImplementation.SweepDirection;
             }
             set
             {
@@ -989,7 +989,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (Infragistics.Portable.Components.UI.Style)this._PieChartBaseImplementation.OthersCategoryStyle;
+				return this._PieChartBaseImplementation.OthersCategoryStyle;
             }
             set
             {
@@ -1031,7 +1031,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (bool)this._PieChartBaseImplementation.IsSurfaceInteractionDisabled;
+				return this._PieChartBaseImplementation.IsSurfaceInteractionDisabled;
             }
             set
             {
@@ -1073,9 +1073,8 @@ namespace Infragistics.Win.DataVisualization
 				this._PieChartBaseImplementation.NotifyContainerResized();
 		}
         public Infragistics.Win.DataVisualization.Rectangle GetContainerRect() {
-				// The chart's rectangle is converted to the wrapper rectangle type by an explicit
-				// cast.
-				return (Infragistics.Win.DataVisualization.Rectangle)this._PieChartBaseImplementation.GetContainerRect();
+				// The chart's rectangle is converted to the wrapper rectangle type implicitly.
+				return this._PieChartBaseImplementation.GetContainerRect();
 		}
         public Infragistics.Portable.Size GetContainerOffsets() {
 				return this._PieChartBaseImplementation.GetContainerOffsets();

@@ -68,7 +68,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (string)this._RangeCategorySeriesImplementation.LowMemberPath;
+				return this._RangeCategorySeriesImplementation.LowMemberPath;
             }
             set
             {
@@ -111,7 +111,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
             {
-				return (string)this._RangeCategorySeriesImplementation.HighMemberPath;
+				return this._RangeCategorySeriesImplementation.HighMemberPath;
             }
             set
             {
