@@ -308,40 +308,32 @@ ResetYAxis();
         public int GetNextOrExactIndex( Infragistics.Win.DataVisualization.Point world, System.Boolean skipUnknowns) {
 			// Wrapper points are converted to the portable point type before the call, and the
 			// returned position is converted back.
-			Infragistics.Portable.Point worldPortable = (Infragistics.Portable.Point)world; //World Conversion
-				return this._HorizontalRangeCategorySeriesImplementation.GetNextOrExactIndex(worldPortable, skipUnknowns);
+				return this._HorizontalRangeCategorySeriesImplementation.GetNextOrExactIndex(world, skipUnknowns);
 		}
         public int GetPreviousOrExactIndex( Infragistics.Win.DataVisualization.Point world, System.Boolean skipUnknowns) {
-			Infragistics.Portable.Point worldPortable = (Infragistics.Portable.Point)world; //World Conversion
-				return this._HorizontalRangeCategorySeriesImplementation.GetPreviousOrExactIndex(worldPortable, skipUnknowns);
+				return this._HorizontalRangeCategorySeriesImplementation.GetPreviousOrExactIndex(world, skipUnknowns);
 		}
         /// <summary>
         /// Interpolation and skipUnknowns are passed straight through. The meaning of the result is
         /// set by the chart series.
         /// </summary>
         public System.Double GetSeriesValue( Infragistics.Win.DataVisualization.Point world, System.Boolean useInterpolation, System.Boolean skipUnknowns) {
-			Infragistics.Portable.Point worldPortable = (Infragistics.Portable.Point)world; //World Conversion
-				return this._HorizontalRangeCategorySeriesImplementation.GetSeriesValue(worldPortable, useInterpolation, skipUnknowns);
+				return this._HorizontalRangeCategorySeriesImplementation.GetSeriesValue(world, useInterpolation, skipUnknowns);
 		}
         public System.Double GetSeriesLowValue( Infragistics.Win.DataVisualization.Point world, System.Boolean useInterpolation, System.Boolean skipUnknowns) {
-			Infragistics.Portable.Point worldPortable = (Infragistics.Portable.Point)world; //World Conversion
-				return this._HorizontalRangeCategorySeriesImplementation.GetSeriesLowValue(worldPortable, useInterpolation, skipUnknowns);
+				return this._HorizontalRangeCategorySeriesImplementation.GetSeriesLowValue(world, useInterpolation, skipUnknowns);
 		}
         public System.Double GetSeriesHighValue( Infragistics.Win.DataVisualization.Point world, System.Boolean useInterpolation, System.Boolean skipUnknowns) {
-			Infragistics.Portable.Point worldPortable = (Infragistics.Portable.Point)world; //World Conversion
-				return this._HorizontalRangeCategorySeriesImplementation.GetSeriesHighValue(worldPortable, useInterpolation, skipUnknowns);
+				return this._HorizontalRangeCategorySeriesImplementation.GetSeriesHighValue(world, useInterpolation, skipUnknowns);
 		}
         public Infragistics.Win.DataVisualization.Point GetSeriesHighValuePosition( Infragistics.Win.DataVisualization.Point world, System.Boolean useInterpolation, System.Boolean skipUnknowns) {
-			Infragistics.Portable.Point worldPortable = (Infragistics.Portable.Point)world; //World Conversion
-				return (Infragistics.Win.DataVisualization.Point)this._HorizontalRangeCategorySeriesImplementation.GetSeriesHighValuePosition(worldPortable, useInterpolation, skipUnknowns);
+				return this._HorizontalRangeCategorySeriesImplementation.GetSeriesHighValuePosition(world, useInterpolation, skipUnknowns);
 		}
         public Infragistics.Win.DataVisualization.Point GetSeriesLowValuePosition( Infragistics.Win.DataVisualization.Point world, System.Boolean useInterpolation, System.Boolean skipUnknowns) {
-			Infragistics.Portable.Point worldPortable = (Infragistics.Portable.Point)world; //World Conversion
-				return (Infragistics.Win.DataVisualization.Point)this._HorizontalRangeCategorySeriesImplementation.GetSeriesLowValuePosition(worldPortable, useInterpolation, skipUnknowns);
+				return this._HorizontalRangeCategorySeriesImplementation.GetSeriesLowValuePosition(world, useInterpolation, skipUnknowns);
 		}
         public Infragistics.Win.DataVisualization.Point GetSeriesValuePosition( Infragistics.Win.DataVisualization.Point world, System.Boolean useInterpolation, System.Boolean skipUnknowns) {
-			Infragistics.Portable.Point worldPortable = (Infragistics.Portable.Point)world; //World Conversion
-				return (Infragistics.Win.DataVisualization.Point)this._HorizontalRangeCategorySeriesImplementation.GetSeriesValuePosition(worldPortable, useInterpolation, skipUnknowns);
+				return this._HorizontalRangeCategorySeriesImplementation.GetSeriesValuePosition(world, useInterpolation, skipUnknowns);
 		}
 		#endregion //PublicMethods	
 	}	

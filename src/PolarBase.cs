@@ -725,7 +725,7 @@ namespace Infragistics.Win.DataVisualization
 		public object GetItem(Point world)
 		{
 			// The point is converted to the portable type before it reaches the implementation.
-			return _PolarBaseImplementation.GetItem((Infragistics.Portable.Point)world);
+			return _PolarBaseImplementation.GetItem(world);
 		}
 
 		/// <summary>Gets the index of the data point.</summary>
@@ -733,7 +733,7 @@ namespace Infragistics.Win.DataVisualization
 		/// <param name="world">World coordinates (data space).</param>
 		public int GetItemIndex(Point world)
 		{
-			return _PolarBaseImplementation.GetItemIndex((Infragistics.Portable.Point)world);
+			return _PolarBaseImplementation.GetItemIndex(world);
 		}
 	}
 }

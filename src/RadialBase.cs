@@ -312,7 +312,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			// The Windows Forms point is converted to the portable point type the implementation
 			// expects.
-			return _RadialBaseImplementation.GetItem((Infragistics.Portable.Point)world);
+			return _RadialBaseImplementation.GetItem(world);
 		}
 
 		/// <summary>Gets an angle from a world point.</summary>
@@ -320,7 +320,7 @@ namespace Infragistics.Win.DataVisualization
 		/// <param name="world">The actual data point (x, y) to retrieve</param>
 		public double GetAngleFromWorld(Point world)
 		{
-			return _RadialBaseImplementation.GetAngleFromWorld((Infragistics.Portable.Point)world);
+			return _RadialBaseImplementation.GetAngleFromWorld(world);
 		}
 
 		/// <summary>Gets a double value that represents all of the information for an item in the category series.</summary>
@@ -328,7 +328,7 @@ namespace Infragistics.Win.DataVisualization
 		/// <param name="world">The actual data point (x, y) to retrieve</param>
 		public double GetExactItemIndex(Point world)
 		{
-			return _RadialBaseImplementation.GetExactItemIndex((Infragistics.Portable.Point)world);
+			return _RadialBaseImplementation.GetExactItemIndex(world);
 		}
 
 		/// <summary>Gets the index of the item for the series.</summary>
@@ -336,7 +336,7 @@ namespace Infragistics.Win.DataVisualization
 		/// <param name="world">The actual data point (x, y) to retrieve</param>
 		public int GetItemIndex(Point world)
 		{
-			return _RadialBaseImplementation.GetItemIndex((Infragistics.Portable.Point)world);
+			return _RadialBaseImplementation.GetItemIndex(world);
 		}
 
 		/// <summary>Scrolls the specified item into view.</summary>

@@ -647,7 +647,7 @@ public class ScatterBase : MarkerSeries
     public object GetItem(Point world)
 	{
 		// The point is converted to the engine point type before the lookup.
-		return _ScatterBaseImplementation.GetItem((Infragistics.Portable.Point)world);
+		return _ScatterBaseImplementation.GetItem(world);
 	}
     #endregion //XamDataChart.GetItem(Point)
     #region XamDataChart.GetItemIndex(Point)
@@ -668,7 +668,7 @@ public class ScatterBase : MarkerSeries
     /// <returns>An integer index of the item.</returns>
 	public int GetItemIndex(Point world)
 	{
-		return _ScatterBaseImplementation.GetItemIndex((Infragistics.Portable.Point)world);
+		return _ScatterBaseImplementation.GetItemIndex(world);
 	}
     #endregion //XamDataChart.GetItemIndex(Point)
     #region SeriesViewer/DataChart Methods
