@@ -1153,12 +1153,12 @@ namespace Infragistics.Win.DataVisualization
         {
             // The chart arguments are wrapped once per raise, so handlers see the wrapper type and
             // never the chart type.
-            AssigningCategoryStyleEventArgs args2 = new AssigningCategoryStyleEventArgs(args);
+            AssigningCategoryStyleEventArgs wrappedArgs = new AssigningCategoryStyleEventArgs(args);
 
             if (this._seriesAssigningCategoryStyle != null)
             {
                 // The sender is this wrapper, not the chart series that raised the event.
-                this._seriesAssigningCategoryStyle(this, args2);
+                this._seriesAssigningCategoryStyle(this, wrappedArgs);
             }
         }
         #endregion // RaiseSeriesAssigningCategoryStyle

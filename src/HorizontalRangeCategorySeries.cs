@@ -167,9 +167,8 @@ namespace Infragistics.Win.DataVisualization
         /// <returns>True if the <see cref="XAxisId" /> property should be serialized.</returns>
 		protected internal bool ShouldSerializeXAxisId()
 		{
-			Guid id = Guid.Empty;
 			// Guid.Empty means no axis, so only a real id is written out.
-			return ! object.Equals(this.XAxisId, id);
+			return ! object.Equals(this.XAxisId, Guid.Empty);
 		}
 		/// <summary>
 		/// The id of the YAxis.
@@ -198,8 +197,7 @@ namespace Infragistics.Win.DataVisualization
         /// <returns>True if the <see cref="YAxisId" /> property should be serialized.</returns>
 		protected internal bool ShouldSerializeYAxisId()
 		{
-			Guid id = Guid.Empty;
-			return ! object.Equals(this.YAxisId, id);
+			return ! object.Equals(this.YAxisId, Guid.Empty);
 		}
         /// <summary>
         /// Runs after the axes collection is loaded. It turns the stored ids into axis references.
