@@ -96,7 +96,7 @@ namespace Infragistics.Win.DataVisualization
         [LocalizedCategory("LC_Behavior")]
         [Editor("Infragistics.Win.DataVisualization.Design.AxisEditor, Fensarix.Win.v15.1.Design, Version=15.1.20151.1000, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor))]
         [LocalizedDescription("HorizontalRangeCategorySeries_YAxis_Property")]
-        public new Infragistics.Win.DataVisualization.NumericYAxis YAxis
+        public Infragistics.Win.DataVisualization.NumericYAxis YAxis
         {
             get
             {
