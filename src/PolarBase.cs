@@ -244,8 +244,7 @@ namespace Infragistics.Win.DataVisualization
 		{
 			if (propName == "AngleAxis")
 			{
-				// result is dereferenced for its Id when setId is true, so callers must not pass
-				// null then.
+				// With setId true the id is taken from result; a null result clears it.
 				AngleAxis = result as NumericAngleAxis;
 				if (setId)
 				{
